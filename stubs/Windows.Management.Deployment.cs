@@ -37,7 +37,6 @@ namespace Windows.Management.Deployment
     [Flags]
     public enum DeploymentOptions : uint
     {
-        None = 0,
         ForceApplicationShutdown = 1
     }
 

@@ -45,7 +45,6 @@ namespace Windows.Storage.Streams
 {
     public interface IBuffer
     {
-        uint Length { get; }
     }
 
     internal class Buffer : IBuffer
@@ -56,8 +55,6 @@ namespace Windows.Storage.Streams
         {
             mBytes = _bytes;
         }
-
-        public uint Length => (uint)mBytes.Length;
     }
 }
 

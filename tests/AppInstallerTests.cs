@@ -89,7 +89,7 @@ namespace G5LauncherSetup.Tests
         [Fact]
         public void StartWithNothingToInstallCompletesWithSuccess()
         {
-            var entry = AppData.ENTRIES.Values.ElementAt(3);
+            var entry = AppData.ENTRIES["JewelsOfRomeSetup"];
             AddPackage(entry.PackageName, "2.0.0.0");
             var installer = Initialize(entry, "2.0.0.0");
             Assert.Equal(EInstallAction.None, installer.Action);
@@ -103,7 +103,7 @@ namespace G5LauncherSetup.Tests
         [Fact]
         public void StartOfflineReportsTheFailedDownload()
         {
-            var entry = AppData.ENTRIES.Values.ElementAt(4);
+            var entry = AppData.ENTRIES["JewelsOfEgyptSetup"];
             var installer = Initialize(entry, "2.0.0.0");
             // The download goes through a proxy at a closed port of this machine.
             var listener = new TcpListener(IPAddress.Loopback, 0);
