@@ -125,7 +125,7 @@ namespace G5LauncherSetup.Tests
 #pragma warning restore SYSLIB0014
 
             Assert.NotNull(result.Error);
-            var events = mHandler.Requests.Where(_uri => _uri.Host == "tracker.launcher.example").Select(_uri => _uri.AbsolutePath.Trim('/'));
+            var events = mHandler.Requests.Where(_uri => _uri.AbsoluteUri.StartsWith(RecordingHandler.TRACKER_URL)).Select(_uri => _uri.AbsolutePath.Trim('/'));
             Assert.Equal(new[] { "initApp", "downloadStart", "downloadComplete", "installComplete" }, events);
             Assert.Equal(CDN_URL + entry.XPromoID + "/" + entry.PackageFileName, mHandler.Events("downloadStart").Single()["uri"]);
             Assert.Equal("error", mHandler.Events("downloadComplete").Single()["result"]);
