@@ -297,7 +297,7 @@ namespace G5LauncherSetup
             });
             Directory.CreateDirectory(Path.GetDirectoryName(_filePath));
             var taskSource = new TaskCompletionSource<Exception>();
-            var webClient = new System.Net.WebClient();
+            using var webClient = new System.Net.WebClient();
             webClient.DownloadProgressChanged += (_sender, _eventArgs) =>
             {
                 UpdateProgress(_eventArgs.ProgressPercentage);

@@ -19,7 +19,7 @@ namespace G5LauncherSetup
         public static string FileName { get; private set; }
 
         [DllImport("ntdll.dll", EntryPoint = "RtlGetVersion", CallingConvention = CallingConvention.StdCall)]
-        public static extern int RtlGetVersion(out OSVERSIONINFOEXW lpVersionInformation);
+        public static extern int RtlGetVersion(ref OSVERSIONINFOEXW lpVersionInformation);
 
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         public struct OSVERSIONINFOEXW
@@ -50,7 +50,7 @@ namespace G5LauncherSetup
             // RtlGetVersion needs the structure size filled in first. Unlike GetVersionEx, it
             // reports the real OS version regardless of the app manifest.
             osInfo.dwOSVersionInfoSize = (uint)System.Runtime.InteropServices.Marshal.SizeOf(osInfo);
-            RtlGetVersion(out osInfo);
+            RtlGetVersion(ref osInfo);
             OSVersion = osInfo.dwMajorVersion + "." + osInfo.dwMinorVersion + "." + osInfo.dwBuildNumber;
             // The machine-level variable describes the native processor rather than this process.
             // Any value containing "arm" is treated as arm64.

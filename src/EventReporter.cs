@@ -50,9 +50,16 @@ namespace G5LauncherSetup
             // The counter only pairs the sending and result log lines.
             var requestID = ++mRequestID;
             Utils.LogMessage("Sending event (" + requestID + ") '" + requestUri + "' ...");
-            var httpResponseMessage = await mHttpClient.GetAsync(requestUri);
-            var result = await httpResponseMessage.Content.ReadAsStringAsync();
-            Utils.LogMessage("Event (" + requestID + ") sent with result '" + (ulong)httpResponseMessage.StatusCode + " " + httpResponseMessage.StatusCode + "' '" + result + "' (" + stopwatch.ElapsedMilliseconds + " ms)");
+            try
+            {
+                var httpResponseMessage = await mHttpClient.GetAsync(requestUri);
+                var result = await httpResponseMessage.Content.ReadAsStringAsync();
+                Utils.LogMessage("Event (" + requestID + ") sent with result '" + (ulong)httpResponseMessage.StatusCode + " " + httpResponseMessage.StatusCode + "' '" + result + "' (" + stopwatch.ElapsedMilliseconds + " ms)");
+            }
+            catch (Exception error)
+            {
+                Utils.LogMessage("Event (" + requestID + ") error: " + error);
+            }
         }
 
         private static string GetParameterValue(object _parameter)
