@@ -114,7 +114,7 @@ namespace G5LauncherSetup
                 EventReporter.Initialize(httpClient, new Dictionary<string, object> {
                     { "idfp", EnvironmentInfo.IDForPublisher },
                     { "naid", EnvironmentInfo.NetworkAdapterID },
-                    { "revision", "1508764" }
+                    { "revision", AppData.REVISION_NUMBER }
                 });
 
                 EventReporter.SendEvent("start", new Dictionary<string, object> {
@@ -129,7 +129,7 @@ namespace G5LauncherSetup
             });
 
             string assemblyName = Assembly.GetExecutingAssembly().GetName().Name;
-            Utils.LogMessage(assemblyName + " '" + AppData.BUILD_TIME.ToString("g") + (AppData.BUILD_TIME.Kind == DateTimeKind.Utc ? " UTC" : "") + "', Revision: 1508764, Build: 80");
+            Utils.LogMessage(assemblyName + " '" + AppData.BUILD_TIME.ToString("g") + (AppData.BUILD_TIME.Kind == DateTimeKind.Utc ? " UTC" : "") + "', Revision: " + AppData.REVISION_NUMBER + ", Build: " + AppData.BUILD_NUMBER);
             Utils.LogMessage("Platform: '" + EnvironmentInfo.ProcessorArchitecture + "' (" + EnvironmentInfo.Architecture +") '" + EnvironmentInfo.OSVersion + "', Culture: '" + Strings.Culture + "', Locale: '" + Strings.Locale + "'");
             Utils.LogMessage("");
 
@@ -339,7 +339,7 @@ namespace G5LauncherSetup
             {
                 // Each icon is a zip entry named by XPromoID. It is copied to memory because the
                 // zip streams are closed when this block ends.
-                using (Stream zipStream = Application.GetResourceStream(new Uri("AppIcons.zip", UriKind.Relative)).Stream)
+                using (Stream zipStream = Application.GetResourceStream(new Uri(AppData.RESOURCE_NAME, UriKind.Relative)).Stream)
                 using (ZipArchive zipArchive = new ZipArchive(zipStream))
                 using (Stream entryStream = zipArchive.GetEntry(_xpromoID).Open())
                 {
