@@ -97,7 +97,7 @@ namespace G5LauncherSetup
             {
                 if (package.Id.Name == mAppEntry.PackageName)
                 {
-                    mInstalledPackageVersion = new Version((int)package.Id.Version.Major, (int)package.Id.Version.Minor, (int)package.Id.Version.Build, (int)package.Id.Version.Revision);
+                    mInstalledPackageVersion = new Version(package.Id.Version.Major, package.Id.Version.Minor, package.Id.Version.Build, package.Id.Version.Revision);
                     Action = EInstallAction.Update;
                     break;
                 }
@@ -116,7 +116,6 @@ namespace G5LauncherSetup
             Stream fileStream = null;
             try
             {
-                filePath = string.Empty;
                 if (string.IsNullOrEmpty(mResourceName))
                 {
                     filePath = mCDNUrl + mAppEntry.DescFileName;
@@ -302,7 +301,7 @@ namespace G5LauncherSetup
             {
                 UpdateProgress(_eventArgs.ProgressPercentage);
             };
-            webClient.DownloadFileCompleted += new AsyncCompletedEventHandler((_sender, _eventArgs) =>
+            webClient.DownloadFileCompleted += (_sender, _eventArgs) =>
             {
                 var resultString = GetResultString(_eventArgs.Error == null);
                 stopwatch.Stop();
@@ -315,7 +314,7 @@ namespace G5LauncherSetup
                     ["result"] = resultString,
                 });
                 taskSource.TrySetResult(_eventArgs.Error);
-            });
+            };
             webClient.DownloadFileAsync(_uri, _filePath);
             return await taskSource.Task;
         }
@@ -332,14 +331,14 @@ namespace G5LauncherSetup
             var packageManager = new PackageManager();
             // ForceApplicationShutdown closes the running app so that it can be replaced.
             mInstallOperation = packageManager.AddPackageAsync(new Uri(mPackagePath), _packageDependencies, DeploymentOptions.ForceApplicationShutdown);
-            mInstallOperation.Progress = new AsyncOperationProgressHandler<DeploymentResult, DeploymentProgress>((_sender, _progressInfo) =>
+            mInstallOperation.Progress = (_sender, _progressInfo) =>
             {
                 Utils.DispatchToMain(() =>
                 {
                     UpdateProgress((int)_progressInfo.percentage);
                 });
-            });
-            mInstallOperation.Completed = new AsyncOperationWithProgressCompletedHandler<DeploymentResult, DeploymentProgress>((_sender, _asyncStatus) =>
+            };
+            mInstallOperation.Completed = (_sender, _asyncStatus) =>
             {
                 Utils.DispatchToMain(() =>
                 {
@@ -351,7 +350,7 @@ namespace G5LauncherSetup
                     Utils.LogMessage("Package install completed: " + ((error == null) ? "Success" : "Error"));
                     taskSource.TrySetResult(error);
                 });
-            });
+            };
             return await taskSource.Task;
         }
 

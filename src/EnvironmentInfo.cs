@@ -49,7 +49,7 @@ namespace G5LauncherSetup
             OSVERSIONINFOEXW osInfo = new OSVERSIONINFOEXW();
             // RtlGetVersion needs the structure size filled in first. Unlike GetVersionEx, it
             // reports the real OS version regardless of the app manifest.
-            osInfo.dwOSVersionInfoSize = (uint)System.Runtime.InteropServices.Marshal.SizeOf(osInfo);
+            osInfo.dwOSVersionInfoSize = (uint)Marshal.SizeOf(osInfo);
             RtlGetVersion(ref osInfo);
             OSVersion = osInfo.dwMajorVersion + "." + osInfo.dwMinorVersion + "." + osInfo.dwBuildNumber;
             // The machine-level variable describes the native processor rather than this process.

@@ -54,7 +54,7 @@ namespace G5LauncherSetup
             {
                 var httpResponseMessage = await mHttpClient.GetAsync(requestUri);
                 var result = await httpResponseMessage.Content.ReadAsStringAsync();
-                Utils.LogMessage("Event (" + requestID + ") sent with result '" + (ulong)httpResponseMessage.StatusCode + " " + httpResponseMessage.StatusCode + "' '" + result + "' (" + stopwatch.ElapsedMilliseconds + " ms)");
+                Utils.LogMessage("Event (" + requestID + ") sent with result '" + (int)httpResponseMessage.StatusCode + " " + httpResponseMessage.StatusCode + "' '" + result + "' (" + stopwatch.ElapsedMilliseconds + " ms)");
             }
             catch (Exception error)
             {
@@ -68,13 +68,12 @@ namespace G5LauncherSetup
             {
                 return string.Empty;
             }
-            if (_parameter is string)
+            if (_parameter is string text)
             {
-                return (string)_parameter;
+                return text;
             }
-            if (_parameter is DateTime)
+            if (_parameter is DateTime dateTime)
             {
-                var dateTime = (DateTime)_parameter;
                 // Seconds since the Unix epoch, rounded to whole seconds. For example, 1970-01-01
                 // 00:01:40 UTC gives "100". The caller passes UTC time.
                 return (dateTime - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds.ToString("F0");

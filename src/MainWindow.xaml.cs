@@ -92,7 +92,7 @@ namespace G5LauncherSetup
             mAppInstaller.Start();
         }
 
-        private void Window_Closing(object _sender, System.ComponentModel.CancelEventArgs _eventArgs)
+        private void Window_Closing(object _sender, CancelEventArgs _eventArgs)
         {
             mAppInstaller.OnExit();
             mLauncherInstaller?.OnExit();
@@ -197,7 +197,7 @@ namespace G5LauncherSetup
             }
 
             mAppInstaller = new AppInstaller(testMode, resourceFolder, mWorkingFolder, mAppEntry);
-            mAppInstaller.PropertyChanged += (object _sender, System.ComponentModel.PropertyChangedEventArgs _eventArgs) => {
+            mAppInstaller.PropertyChanged += (object _sender, PropertyChangedEventArgs _eventArgs) => {
                 switch (_eventArgs.PropertyName)
                 {
                     case nameof(AppInstaller.IsInitialized):
@@ -225,7 +225,7 @@ namespace G5LauncherSetup
                 mLauncherInstaller = new AppInstaller(testMode, null, mWorkingFolder, AppData.DEFAULT_ENTRY);
                 if (mLauncherInstaller.Action == EInstallAction.Install)
                 {
-                    mLauncherInstaller.PropertyChanged += (object _sender, System.ComponentModel.PropertyChangedEventArgs _eventArgs) => {
+                    mLauncherInstaller.PropertyChanged += (object _sender, PropertyChangedEventArgs _eventArgs) => {
                         if (_eventArgs.PropertyName == nameof(AppInstaller.IsInitialized))
                         {
                             OnInitialized();
@@ -329,7 +329,7 @@ namespace G5LauncherSetup
 
         private void LogElapsedTime(string _message)
         {
-            Utils.LogMessage(_message + " in " + mStopwatch.ElapsedMilliseconds.ToString() + " ms");
+            Utils.LogMessage(_message + " in " + mStopwatch.ElapsedMilliseconds + " ms");
         }
 
         private static BitmapImage LoadAppIcon(string _xpromoID)
